@@ -13,7 +13,7 @@ namespace Rockman5ObjectParameterEditor
 
 		private void 終了XToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Application.Exit();
+			Close();
 		}
 
 		private void 開くOToolStripMenuItem_Click(object sender, EventArgs e)
@@ -114,9 +114,7 @@ namespace Rockman5ObjectParameterEditor
 		{
 			if(ROCK5OE.Edited)
 			{
-				// The prompt names the file that was opened, even after a Save As to a different
-				// path.
-				DialogResult dr = MessageBox.Show(openFileDialog1.FileName + "は変更されています。保存しますか？", "確認",MessageBoxButtons.YesNoCancel,MessageBoxIcon.Question);
+				DialogResult dr = MessageBox.Show(ROCK5OE.ROM_FILE_NAME + "は変更されています。保存しますか？", "確認",MessageBoxButtons.YesNoCancel,MessageBoxIcon.Question);
 				if (dr == DialogResult.Yes)
 				{
 					// If the save dialog is cancelled, the close is aborted and the image stays
@@ -421,7 +419,7 @@ namespace Rockman5ObjectParameterEditor
 		{
 			if (ROCK5OE.Edited)
 			{
-				DialogResult dr = MessageBox.Show(openFileDialog1.FileName + "は変更されています。保存しますか？", "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+				DialogResult dr = MessageBox.Show(ROCK5OE.ROM_FILE_NAME + "は変更されています。保存しますか？", "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 				if (dr == DialogResult.Yes)
 				{
 					if (saveFileDialog1.ShowDialog() == DialogResult.OK)
