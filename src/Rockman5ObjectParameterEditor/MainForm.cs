@@ -204,7 +204,7 @@ namespace Rockman5ObjectParameterEditor
 
 		private void textObjectAnimation_Validating(object sender, CancelEventArgs e)
 		{
-			if (!ROCK5OE.SettingInCode)
+			if (!ROCK5OE.SettingInCode && ROCK5OE.Loaded)
 			{
 				ChecktextObjectAnimationHPValue(sender, 2, 0, 255, ROCK5OE.ANIMATION_TABLE_ADDRESS, ROCK5OE.EDIT_TYPE.ANIMATION);
 			}
@@ -253,7 +253,7 @@ namespace Rockman5ObjectParameterEditor
 
 		private void textObjectHP_Validating(object sender, CancelEventArgs e)
 		{
-			if (!ROCK5OE.SettingInCode)
+			if (!ROCK5OE.SettingInCode && ROCK5OE.Loaded)
 			{
 				ChecktextObjectAnimationHPValue(sender, 2, 0, 255, ROCK5OE.HP_TABLE_ADDRESS, ROCK5OE.EDIT_TYPE.HP);
 			}
@@ -269,7 +269,7 @@ namespace Rockman5ObjectParameterEditor
 
 		private void textDamage0_Validating(object sender, CancelEventArgs e)
 		{
-			if (!ROCK5OE.SettingInCode)
+			if (!ROCK5OE.SettingInCode && ROCK5OE.Loaded)
 			{
 				int index = 0;
 				// A Tag that is missing or not numeric falls back to column 0, so a new damage box
@@ -320,7 +320,7 @@ namespace Rockman5ObjectParameterEditor
 
 		private void textRoutineBank_Validating(object sender, CancelEventArgs e)
 		{
-			if (!ROCK5OE.SettingInCode)
+			if (!ROCK5OE.SettingInCode && ROCK5OE.Loaded)
 			{
 				ChecktextDamageValue(sender, 2, 0, 255, ROCK5OE.OBJECT_ROUTINE_BANK_ADDRESS, 0, ROCK5OE.EDIT_TYPE.ROUTINE_BANK);
 			}
@@ -336,7 +336,7 @@ namespace Rockman5ObjectParameterEditor
 
 		private void textEffectObjectID_Validating(object sender, CancelEventArgs e)
 		{
-			if (!ROCK5OE.SettingInCode)
+			if (!ROCK5OE.SettingInCode && ROCK5OE.Loaded)
 			{
 				ChecktextDamageValue(sender, 2, 0, 255, ROCK5OE.OBJECT_EFFECT_OBJECTID_ADDRESS, 0, ROCK5OE.EDIT_TYPE.EFFECT_OBJECTID);
 			}
@@ -352,7 +352,7 @@ namespace Rockman5ObjectParameterEditor
 
 		private void textSpriteDataBank_Validating(object sender, CancelEventArgs e)
 		{
-			if (!ROCK5OE.SettingInCode)
+			if (!ROCK5OE.SettingInCode && ROCK5OE.Loaded)
 			{
 				ChecktextDamageValue(sender, 2, 0, 255, ROCK5OE.OBJECT_SPRITE_DATA_BANK_ADDRESS, 0, ROCK5OE.EDIT_TYPE.SPRITE_DATA_BANK);
 			}
@@ -368,7 +368,7 @@ namespace Rockman5ObjectParameterEditor
 
 		private void textRoutineAddress_Validating(object sender, CancelEventArgs e)
 		{
-			if (!ROCK5OE.SettingInCode)
+			if (!ROCK5OE.SettingInCode && ROCK5OE.Loaded)
 			{
 				ChecktextRoutineAddressValue(sender, 4, 0x8000, 0xffff, 
 					ROCK5OE.OBJECT_ROUTINE_LOW_ADDRESS, ROCK5OE.OBJECT_ROUTINE_HIGH_ADDRESS, 
