@@ -42,6 +42,46 @@ namespace Rockman5ObjectParameterEditor.Tests
             return Form;
         }
 
+        /// <summary>Writes an iNES image that holds every table at the default addresses.</summary>
+        protected string MakeRom(string name, Action<byte[]> fill)
+        {
+            byte[] rom = new byte[0x40010];
+            rom[0] = (byte)'N';
+            rom[1] = (byte)'E';
+            rom[2] = (byte)'S';
+            rom[3] = 0x1A;
+            fill(rom);
+            string path = Path.Combine(Dir, name);
+            File.WriteAllBytes(path, rom);
+            return path;
+        }
+
+        /// <summary>What 開く does once its dialog has returned the file.</summary>
+        protected void Open(string path)
+        {
+            ROCK5OE.LoadRomImage(path);
+            Assert.True(ROCK5OE.CheckRomHeader());
+            ROCK5OE.Loaded = true;
+            ROCK5OE.SetDamageTable();
+            Get<ListBox>("lbEnemyIDSelect").SelectedIndex = 0;
+            Get<ListBox>("lbObjectIDSelect").SelectedIndex = 0;
+            Call("SetEnemyIDDataValues", 0);
+            Call("SetObjectIDWeaponDamageTableValues", 0);
+            Call("RemoveEditedMark", Get<ListBox>("lbEnemyIDSelect"));
+            Call("RemoveEditedMark", Get<ListBox>("lbObjectIDSelect"));
+            Get<TabControl>("tabControl1").Visible = true;
+            Get<ToolStripMenuItem>("上書き保存SToolStripMenuItem").Enabled = true;
+            Get<ToolStripMenuItem>("名前を付けて保存AToolStripMenuItem").Enabled = true;
+            Get<ToolStripMenuItem>("閉じるCToolStripMenuItem").Enabled = true;
+            ROCK5OE.ROM_FILE_NAME = path;
+            Form.Text = "ROCKMAN 5 Object Parameter Editor - " + ROCK5OE.ROM_FILE_NAME;
+        }
+
+        protected void Click(string menuItem)
+        {
+            Get<ToolStripMenuItem>(menuItem).PerformClick();
+        }
+
         protected T Get<T>(string field)
         {
             return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
