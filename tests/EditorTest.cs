@@ -35,11 +35,10 @@ namespace Rockman5ObjectParameterEditor.Tests
         }
 
         /// <summary>Creates the main form and shows it, which runs MainForm_Load.</summary>
-        protected MainForm Start()
+        protected void Start()
         {
             Form = new MainForm();
             Form.Show();
-            return Form;
         }
 
         /// <summary>Writes an iNES image that holds every table at the default addresses.</summary>
