@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Rockman5ObjectParameterEditor;
@@ -38,6 +40,8 @@ namespace Rockman5ObjectParameterEditor.Tests
         protected void Start()
         {
             Form = new MainForm();
+            // Mono's file dialogs start in the folder used last, which an earlier test removed.
+            Get<FileDialog>("openFileDialog1").InitialDirectory = Dir;
             Form.Show();
         }
 
@@ -79,6 +83,47 @@ namespace Rockman5ObjectParameterEditor.Tests
         protected void Click(string menuItem)
         {
             Get<ToolStripMenuItem>(menuItem).PerformClick();
+        }
+
+        /// <summary>
+        /// Runs the action and answers, in turn, each modal window it opens: a DialogResult
+        /// closes a message box, a path is chosen in a file dialog. Returns the windows' titles.
+        /// </summary>
+        protected List<string> Answer(Action action, params object[] answers)
+        {
+            List<string> seen = new List<string>();
+            Form answered = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (modal == null || modal == answered)
+                {
+                    return;
+                }
+                answered = modal;
+                seen.Add(modal.Text);
+                object answer = seen.Count <= answers.Length ? answers[seen.Count - 1] : DialogResult.Cancel;
+                if (answer is string)
+                {
+                    // Mono's file dialog: type the path into its file name box and press its OK button.
+                    Controls(modal).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = (string)answer;
+                    modal.BeginInvoke((Action)((Button)modal.AcceptButton).PerformClick);
+                }
+                else
+                {
+                    modal.DialogResult = (DialogResult)answer;
+                }
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+            return seen;
+        }
+
+        static IEnumerable<Control> Controls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
         }
 
         protected T Get<T>(string field)

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -22,6 +23,64 @@ namespace Rockman5ObjectParameterEditor.Tests
             Assert.Equal(0x05, ROCK5OE.WEAPON_DAMAGE_TABLE[1, 0]);
             Assert.Equal("05", Get<TextBox>("textDamage1").Text);
             Assert.Equal("34", Get<TextBox>("textObjectHP").Text);
+        }
+
+        [Fact]
+        public void AFailedOpenKeepsTheImageThatWasOpen()
+        {
+            string rom = MakeRom("test.nes", r =>
+            {
+                r[0x2810] = 0x05;
+                r[ROCK5OE.HP_TABLE_ADDRESS + 1] = 0x34;
+            });
+            string badHeader = Path.Combine(Dir, "bad.nes");
+            File.WriteAllBytes(badHeader, new byte[32]);
+            byte[] small = new byte[0x8010];                // another game: a good header, no tables
+            small[0] = (byte)'N';
+            small[1] = (byte)'E';
+            small[2] = (byte)'S';
+            small[3] = 0x1A;
+            small[0x2810] = 0x09;
+            string smallRom = Path.Combine(Dir, "small.nes");
+            File.WriteAllBytes(smallRom, small);
+            string tooLarge = Path.Combine(Dir, "big.nes");
+            File.WriteAllBytes(tooLarge, new byte[1024 * 1024 * 2 + 17]);
+            Start();
+            Open(rom);
+            byte[] image = ROCK5OE.ROM_BUFFER;
+
+            foreach (string file in new[] { badHeader, smallRom })
+            {
+                Answer(() => Click("開くOToolStripMenuItem"), file, DialogResult.OK);
+                Assert.Same(image, ROCK5OE.ROM_BUFFER);
+                Assert.Equal(0x05, ROCK5OE.WEAPON_DAMAGE_TABLE[1, 0]);
+                Assert.True(ROCK5OE.Loaded);
+            }
+            Answer(() => Assert.Throws<Exception>(() => ROCK5OE.LoadRomImage(tooLarge)), DialogResult.OK);
+
+            Assert.Same(image, ROCK5OE.ROM_BUFFER);
+            Assert.Equal(0x40010, ROCK5OE.ROM_SIZE);
+            Get<ListBox>("lbEnemyIDSelect").SelectedIndex = 1;
+            Assert.Equal("34", Get<TextBox>("textObjectHP").Text);
+        }
+
+        [Fact]
+        public void OpeningAnotherImageAsksFirstAboutUnsavedEdits()
+        {
+            string rom = MakeRom("test.nes", r => { });
+            string other = MakeRom("other.nes", r => r[ROCK5OE.HP_TABLE_ADDRESS] = 0x34);
+            Start();
+            Open(rom);
+            Get<TextBox>("textObjectHP").Text = "2A";
+
+            Assert.Equal(new[] { "確認" }, Answer(() => Click("開くOToolStripMenuItem"), DialogResult.Cancel));
+            Assert.Equal(rom, ROCK5OE.ROM_FILE_NAME);
+            Assert.True(ROCK5OE.Edited);
+
+            Answer(() => Click("開くOToolStripMenuItem"), DialogResult.No, other);
+            Assert.Equal(other, ROCK5OE.ROM_FILE_NAME);
+            Assert.Equal("34", Get<TextBox>("textObjectHP").Text);
+            Assert.False(ROCK5OE.Edited);
         }
 
         [Fact]

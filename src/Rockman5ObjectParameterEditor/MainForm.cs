@@ -18,21 +18,43 @@ namespace Rockman5ObjectParameterEditor
 
 		private void 開くOToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			if (ROCK5OE.Edited)
+			{
+				DialogResult dr = MessageBox.Show(ROCK5OE.ROM_FILE_NAME + "は変更されています。保存しますか？", "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+				if (dr == DialogResult.Yes)
+				{
+					if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+					{
+						ROCK5OE.SaveRomImage(saveFileDialog1.FileName);
+					}
+					else
+					{
+						return;
+					}
+				}
+				else if (dr == DialogResult.Cancel)
+				{
+					return;
+				}
+			}
 			if (openFileDialog1.ShowDialog() == DialogResult.OK)
 			{
+				int old_size = ROCK5OE.ROM_SIZE;
+				byte[] old_buffer = ROCK5OE.ROM_BUFFER;
 				try
 				{
 					ROCK5OE.LoadRomImage(openFileDialog1.FileName);
-					// Loaded is set and the lists are filled only after the header check passes. A
-					// bad header falls through to the catch below, which clears the buffer.
+					// Loaded is set only after the header check passes and the lists are filled. A
+					// bad header falls through to the catch below, which puts the old image back.
 					if (ROCK5OE.CheckRomHeader())
 					{
-						ROCK5OE.Loaded = true;
 						ROCK5OE.SetDamageTable();	// ダメージテーブルの読み出し
 						lbEnemyIDSelect.SelectedIndex = 0;
 						lbObjectIDSelect.SelectedIndex = 0;
 						SetEnemyIDDataValues(0);
 						SetObjectIDWeaponDamageTableValues(0);
+						ROCK5OE.Loaded = true;
+						ROCK5OE.Edited = false;
 						RemoveEditedMark(lbEnemyIDSelect);
 						RemoveEditedMark(lbObjectIDSelect);
 						tabControl1.Visible = true;
@@ -48,12 +70,24 @@ namespace Rockman5ObjectParameterEditor
 						throw new Exception();
 					}
 				}
-				catch(Exception)
+				catch(Exception ex)
 				{
-					// On any failure, the size is set to -1 and the buffer shrinks to one byte, so
-					// no partial image is left in place.
-					ROCK5OE.ROM_SIZE = -1;
-					ROCK5OE.ROM_BUFFER = new byte[1];
+					// The size and header checks show their own message before they throw; any
+					// other error is shown here.
+					if (ex.GetType() != typeof(Exception))
+					{
+						MessageBox.Show("ファイルを読み込めません。\n" + ex.Message);
+					}
+					// On any failure, the image that was open before is put back and shown again,
+					// so no partial image is left in place.
+					ROCK5OE.ROM_SIZE = old_size;
+					ROCK5OE.ROM_BUFFER = old_buffer;
+					if (ROCK5OE.Loaded)
+					{
+						ROCK5OE.SetDamageTable();
+						SetEnemyIDDataValues(lbEnemyIDSelect.SelectedIndex);
+						SetObjectIDWeaponDamageTableValues(lbObjectIDSelect.SelectedIndex);
+					}
 				}
 			}
 		}

@@ -386,15 +386,17 @@ namespace Rockman5ObjectParameterEditor
         public static void LoadRomImage(string fname)
         {
             FileStream fs = new FileStream(fname, FileMode.Open);
-            ROM_SIZE = (int)fs.Length;
-            ROM_BUFFER = new byte[ROM_SIZE];
             // The cap allows 2 MiB of data plus the 16-byte header, which is 2,097,168 bytes; a
-            // larger file is refused with a message and an exception so the caller stops loading.
-            if (ROM_SIZE < 0 || ROM_SIZE > 1024 * 1024 * 2 + 16)
+            // larger file is refused with a message and an exception so the caller stops loading,
+            // and the image already loaded is kept.
+            if (fs.Length < 0 || fs.Length > 1024 * 1024 * 2 + 16)
             {
+                fs.Close();
                 MessageBox.Show("ファイルサイズが不正です。");
                 throw new Exception();
             }
+            ROM_SIZE = (int)fs.Length;
+            ROM_BUFFER = new byte[ROM_SIZE];
             // The whole file is read into the buffer in one call, so file offsets and buffer
             // indices are the same, header included.
             fs.Read(ROM_BUFFER, 0, ROM_SIZE);
