@@ -77,7 +77,7 @@ namespace Rockman5ObjectParameterEditor.Tests
             Get<ToolStripMenuItem>("名前を付けて保存AToolStripMenuItem").Enabled = true;
             Get<ToolStripMenuItem>("閉じるCToolStripMenuItem").Enabled = true;
             ROCK5OE.ROM_FILE_NAME = path;
-            Form.Text = "ROCKMAN 5 Object Parameter Editor - " + ROCK5OE.ROM_FILE_NAME;
+            Form.Text = ROCK5OE.APP_NAME + " - " + ROCK5OE.ROM_FILE_NAME;
         }
 
         protected void Click(string menuItem)

@@ -62,7 +62,7 @@ namespace Rockman5ObjectParameterEditor
 						名前を付けて保存AToolStripMenuItem.Enabled = true;
 						閉じるCToolStripMenuItem.Enabled = true;
 						ROCK5OE.ROM_FILE_NAME = openFileDialog1.FileName;
-						this.Text = "ROCKMAN 5 Object Parameter Editor - " + ROCK5OE.ROM_FILE_NAME;
+						this.Text = ROCK5OE.APP_NAME + " - " + ROCK5OE.ROM_FILE_NAME;
 					}
 					else
 					{
@@ -171,7 +171,7 @@ namespace Rockman5ObjectParameterEditor
 			上書き保存SToolStripMenuItem.Enabled = false;
 			名前を付けて保存AToolStripMenuItem.Enabled = false;
 			閉じるCToolStripMenuItem.Enabled = false;
-			this.Text = "ROCKMAN 5 Object Parameter Editor";
+			this.Text = ROCK5OE.APP_NAME;
 			ROCK5OE.Loaded = false;
 			ROCK5OE.Edited = false;
 		}
